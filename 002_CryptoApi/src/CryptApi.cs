@@ -90,6 +90,7 @@ namespace CryptoApi
                                       ref originDatalen) != GMCCODE.GMC_ERR_OK.GetHashCode())
                 {
                     Console.WriteLine("GMC_Decrypt 异常，错误信息:" + GmcApi.GMC_GetLastErrMsg());
+                    return null;
                 }
                 //复制数据
                 var temp = new byte[originDatalen];
@@ -178,6 +179,7 @@ namespace CryptoApi
                     GMCCODE.GMC_ERR_OK.GetHashCode())
                 {
                     Console.WriteLine("GMC_Decrypt 异常，错误信息:" + GmcApi.GMC_GetLastErrMsg());
+                    return null;
                 }
                 //复制数据
                 var temp = new byte[originDataLength];

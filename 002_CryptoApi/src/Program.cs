@@ -19,12 +19,12 @@ namespace CryptoApi
             // UTF-8 should print the original text.
             var originData = Encoding.UTF8.GetBytes("大哥");
             //SM2 公钥
-            var xpszXKey = "C22E68DB611D3CF2EDE9684B88138AC2A5D7167418848C6D8775045814ADD7B8";
-            var pszYKey = "6D3C45AB7CED4112EC10BA9AE92EDB8C471EA776B3BDF3923B68DCE73A9DD665";
+            var xpszXKey = "91C9118F48E4552C6B66675BD6D61E9C871C0FE04D84D10AC336DAA98F915A0E";
+            var pszYKey = "57144AAD3EE0E9CBC2B64963BCA8ECE14AFDC7197F44A78E67971C97CD72BAAA";
             //SM2 公钥加密
             var encryData = CryptApi.Sm2Encrypt(originData, xpszXKey, pszYKey);
             //SM2 私钥
-            var privateKey = "<SM2_PRIVATE_KEY>";
+            var privateKey = "2BCD800568963977F54D1B2209630D2C9C8188C5974DD9C9398DB20AC610C659";
             //SM2 私钥解密
             var testData = CryptApi.Sm2Decrypt(encryData, privateKey);
             //解密后数据
