@@ -43,8 +43,15 @@ namespace CryptoApi
         /// <summary>
         /// 返回错误对应的字符串。一般在接口调用失败时调用。
         /// </summary>
-        [DllImport("gmcrypto.dll", CallingConvention = CallingConvention.StdCall)]
-        public static extern string GMC_GetLastErrMsg();
+        public static string GMC_GetLastErrMsg()
+        {
+            // The library owns the message: it is copied here and never freed, as a string return
+            // would have the marshaller free it.
+            return Marshal.PtrToStringAnsi(GetLastErrMsg());
+        }
+
+        [DllImport("gmcrypto.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "GMC_GetLastErrMsg")]
+        private static extern IntPtr GetLastErrMsg();
 
         /// <summary>
         /// 加密函数，pCtx是通过GMC_New_CTX申请到的资源。

@@ -148,8 +148,8 @@ int GMC_set_Key(void *ctx, const char *key)
 
 const char *GMC_GetLastErrMsg(void)
 {
-    /* The caller's marshaller frees what it gets, so it gets a fresh heap copy. */
-    return strdup(last_err);
+    /* The message is the library's own: the caller copies it and frees nothing. */
+    return last_err;
 }
 
 /* SM2: a null out only reports the size; otherwise *info is the capacity in, the length out. */
