@@ -73,6 +73,7 @@ namespace Client.Tests
             Assert.Null(CryptApi.Sm4Encrypt(Text, "0102030405060708", GMCCryptType.SM4ECB));
             Assert.Null(CryptApi.Sm4Encrypt(Text, Sm4Key.Replace('1', 'x'), GMCCryptType.SM4CBC));
             Assert.Null(CryptApi.Sm4Decrypt(cipher, "0102030405060708", GMCCryptType.SM4ECB));
+            Assert.Null(CryptApi.Sm4Decrypt(cipher, Sm4Key.Replace('1', '2'), GMCCryptType.SM4ECB));
             // Y of another point: (X, Y') is not on the curve.
             Assert.Null(CryptApi.Sm2Encrypt(Text, X, X));
         }

@@ -79,7 +79,11 @@ namespace CryptoApi
             try
             {
                 //设置私钥
-                GmcApi.GMC_ECKEY_set_PrivateKey(pCtx, privateKey);
+                if (GmcApi.GMC_ECKEY_set_PrivateKey(pCtx, privateKey) != GMCCODE.GMC_ERR_OK.GetHashCode())
+                {
+                    Console.WriteLine("GMC_ECKEY_set_PrivateKey 异常，错误信息:" + GmcApi.GMC_GetLastErrMsg());
+                    return null;
+                }
                 // The output buffer is sized to the ciphertext length, which is used as the upper
                 // bound for the plaintext. originDatalen passes that capacity in and receives the
                 // plaintext length back.
@@ -168,7 +172,11 @@ namespace CryptoApi
             try
             {
                 //设置密钥
-                GmcApi.GMC_set_Key(pCtx, strKey);
+                if (GmcApi.GMC_set_Key(pCtx, strKey) != GMCCODE.GMC_ERR_OK.GetHashCode())
+                {
+                    Console.WriteLine("GMC_set_Key 异常，错误信息:" + GmcApi.GMC_GetLastErrMsg());
+                    return null;
+                }
                 // The ciphertext length is the buffer capacity, and the library shrinks
                 // originDataLength to the plaintext size. The key and gmcCryptType must match the
                 // ones used to encrypt.
