@@ -41,7 +41,7 @@ namespace AxACTIVESKINLib
         public event _ISkinEvents_ScrollEventHandler Scroll;
         public event _ISkinEvents_ScrollTrackEventHandler ScrollTrack;
 
-        internal void q(object sender, _ISkinEvents_SkinEventEvent e)
+        internal void RaiseOnSkinEvent(object sender, _ISkinEvents_SkinEventEvent e)
         {
             if ((this.SkinEvent != null))
             {
@@ -49,7 +49,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void ABTPJRWGil3ykKjI(object sender, _ISkinEvents_RenderEvent e)
+        internal void RaiseOnRender(object sender, _ISkinEvents_RenderEvent e)
         {
             if ((this.Render != null))
             {
@@ -57,7 +57,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void AC42rx(object sender, _ISkinEvents_SkinTimerEvent e)
+        internal void RaiseOnSkinTimer(object sender, _ISkinEvents_SkinTimerEvent e)
         {
             if ((this.SkinTimer != null))
             {
@@ -65,7 +65,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void ADBxcaFCKNp3Of8o(object sender, _ISkinEvents_ClickEvent e)
+        internal void RaiseOnClickEvent(object sender, _ISkinEvents_ClickEvent e)
         {
             if ((this.ClickEvent != null))
             {
@@ -73,7 +73,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void AErnGoiOZOeUh(object sender, _ISkinEvents_DblClickEvent e)
+        internal void RaiseOnDblClick(object sender, _ISkinEvents_DblClickEvent e)
         {
             if ((this.DblClick != null))
             {
@@ -81,7 +81,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void AFVW8WoYLTQE4xYH(object sender, _ISkinEvents_MouseDownEvent e)
+        internal void RaiseOnMouseDownEvent(object sender, _ISkinEvents_MouseDownEvent e)
         {
             if ((this.MouseDownEvent != null))
             {
@@ -89,7 +89,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void AGWZNBOSlajtpFyhZ(object sender, _ISkinEvents_MouseUpEvent e)
+        internal void RaiseOnMouseUpEvent(object sender, _ISkinEvents_MouseUpEvent e)
         {
             if ((this.MouseUpEvent != null))
             {
@@ -97,7 +97,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void AHHQSEwEHFP68kP(object sender, _ISkinEvents_MouseInEvent e)
+        internal void RaiseOnMouseIn(object sender, _ISkinEvents_MouseInEvent e)
         {
             if ((this.MouseIn != null))
             {
@@ -105,7 +105,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void AIPspJ6dhPLOLlu3jgayi(object sender, _ISkinEvents_MouseOutEvent e)
+        internal void RaiseOnMouseOut(object sender, _ISkinEvents_MouseOutEvent e)
         {
             if ((this.MouseOut != null))
             {
@@ -113,7 +113,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void r(object sender, _ISkinEvents_MouseMoveEvent e)
+        internal void RaiseOnMouseMoveEvent(object sender, _ISkinEvents_MouseMoveEvent e)
         {
             if ((this.MouseMoveEvent != null))
             {
@@ -121,7 +121,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void AKo2X8ZbJZhZ0I(object sender, _ISkinEvents_ScrollEvent e)
+        internal void RaiseOnScroll(object sender, _ISkinEvents_ScrollEvent e)
         {
             if ((this.Scroll != null))
             {
@@ -129,7 +129,7 @@ namespace AxACTIVESKINLib
             }
         }
 
-        internal void ALNF0KHZiXSagsU(object sender, _ISkinEvents_ScrollTrackEvent e)
+        internal void RaiseOnScrollTrack(object sender, _ISkinEvents_ScrollTrackEvent e)
         {
             if ((this.ScrollTrack != null))
             {

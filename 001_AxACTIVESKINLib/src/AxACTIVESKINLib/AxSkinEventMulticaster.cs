@@ -25,7 +25,7 @@ namespace AxACTIVESKINLib
         public virtual void SkinEvent(ACTIVESKINLib.ISkinObject source, string eventName)
         {
             _ISkinEvents_SkinEventEvent eventArgs = new _ISkinEvents_SkinEventEvent(source, eventName);
-            _AxOwner.q(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnSkinEvent(_AxOwner, eventArgs);
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace AxACTIVESKINLib
         public virtual void Render(ACTIVESKINLib.ISkinObject source, ACTIVESKINLib.SkinImage screenBuffer, int positionX, int positionY)
         {
             _ISkinEvents_RenderEvent eventArgs = new _ISkinEvents_RenderEvent(source, screenBuffer, positionX, positionY);
-            _AxOwner.ABTPJRWGil3ykKjI(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnRender(_AxOwner, eventArgs);
         }
 
         /// <summary>
@@ -45,61 +45,61 @@ namespace AxACTIVESKINLib
         public virtual void SkinTimer(ACTIVESKINLib.ISkinObject source, int sourceHWND, int passedTime)
         {
             _ISkinEvents_SkinTimerEvent eventArgs = new _ISkinEvents_SkinTimerEvent(source, sourceHWND, passedTime);
-            _AxOwner.AC42rx(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnSkinTimer(_AxOwner, eventArgs);
         }
 
         public virtual void Click(ACTIVESKINLib.ISkinObject source)
         {
             _ISkinEvents_ClickEvent eventArgs = new _ISkinEvents_ClickEvent(source);
-            _AxOwner.ADBxcaFCKNp3Of8o(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnClickEvent(_AxOwner, eventArgs);
         }
 
         public virtual void DblClick(ACTIVESKINLib.ISkinObject source)
         {
             _ISkinEvents_DblClickEvent eventArgs = new _ISkinEvents_DblClickEvent(source);
-            _AxOwner.AErnGoiOZOeUh(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnDblClick(_AxOwner, eventArgs);
         }
 
         public virtual void MouseDown(ACTIVESKINLib.ISkinObject source, ACTIVESKINLib.SkinMouse button, int x, int y)
         {
             _ISkinEvents_MouseDownEvent eventArgs = new _ISkinEvents_MouseDownEvent(source, button, x, y);
-            _AxOwner.AFVW8WoYLTQE4xYH(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnMouseDownEvent(_AxOwner, eventArgs);
         }
 
         public virtual void MouseUp(ACTIVESKINLib.ISkinObject source, ACTIVESKINLib.SkinMouse button, int x, int y)
         {
             _ISkinEvents_MouseUpEvent eventArgs = new _ISkinEvents_MouseUpEvent(source, button, x, y);
-            _AxOwner.AGWZNBOSlajtpFyhZ(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnMouseUpEvent(_AxOwner, eventArgs);
         }
 
         public virtual void MouseIn(ACTIVESKINLib.ISkinObject source)
         {
             _ISkinEvents_MouseInEvent eventArgs = new _ISkinEvents_MouseInEvent(source);
-            _AxOwner.AHHQSEwEHFP68kP(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnMouseIn(_AxOwner, eventArgs);
         }
 
         public virtual void MouseOut(ACTIVESKINLib.ISkinObject source)
         {
             _ISkinEvents_MouseOutEvent eventArgs = new _ISkinEvents_MouseOutEvent(source);
-            _AxOwner.AIPspJ6dhPLOLlu3jgayi(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnMouseOut(_AxOwner, eventArgs);
         }
 
         public virtual void MouseMove(ACTIVESKINLib.ISkinObject source, int x, int y)
         {
             _ISkinEvents_MouseMoveEvent eventArgs = new _ISkinEvents_MouseMoveEvent(source, x, y);
-            _AxOwner.r(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnMouseMoveEvent(_AxOwner, eventArgs);
         }
 
         public virtual void Scroll(ACTIVESKINLib.ISkinObject source, int newPos)
         {
             _ISkinEvents_ScrollEvent eventArgs = new _ISkinEvents_ScrollEvent(source, newPos);
-            _AxOwner.AKo2X8ZbJZhZ0I(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnScroll(_AxOwner, eventArgs);
         }
 
         public virtual void ScrollTrack(ACTIVESKINLib.ISkinObject source, int newPos)
         {
             _ISkinEvents_ScrollTrackEvent eventArgs = new _ISkinEvents_ScrollTrackEvent(source, newPos);
-            _AxOwner.ALNF0KHZiXSagsU(_AxOwner, eventArgs);
+            _AxOwner.RaiseOnScrollTrack(_AxOwner, eventArgs);
         }
     }
 }
