@@ -32,13 +32,13 @@ namespace CryptoApi
         /// SM2设置公钥
         /// </summary>
         [DllImport("gmcrypto.dll", CallingConvention = CallingConvention.StdCall)]
-        public static extern int GMC_ECKEY_set_PublicKey(IntPtr type, string x, string y);
+        public static extern int GMC_ECKEY_set_PublicKey(IntPtr pCtx, string x, string y);
 
         /// <summary>
         /// SM2设置私钥
         /// </summary>
         [DllImport("gmcrypto.dll", CallingConvention = CallingConvention.StdCall)]
-        public static extern int GMC_ECKEY_set_PrivateKey(IntPtr type, string privateKey);
+        public static extern int GMC_ECKEY_set_PrivateKey(IntPtr pCtx, string privateKey);
 
         /// <summary>
         /// 返回错误对应的字符串。一般在接口调用失败时调用。
