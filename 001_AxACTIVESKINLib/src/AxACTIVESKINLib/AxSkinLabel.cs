@@ -77,7 +77,7 @@ namespace AxACTIVESKINLib
                 // invalid, so reading Font never throws for a missing control.
                 if (ocx != null && this.PropsValid())
                 {
-                    return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.Font)));
+                    return AxHost.GetFontFromIFont(this.ocx.Font);
                 }
                 return base.Font;
             }
